@@ -1,4 +1,3 @@
-// Does the engine's part: puts one Award in a scene and runs its frames.
 using UnityEngine;
 
 public static class Play {

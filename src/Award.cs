@@ -40,7 +40,7 @@ public class Award : MonoBehaviour {
 		float newX = Random.Range(10, 10);
 		// With the camera at y = 0, this gives a height between -3 and 5.
 		float newY = Random.Range(Camera.main.transform.position.y-3, Camera.main.transform.position.y+5);
-		scale = Random.Range(1,2);
+		scale = Random.Range(1,4);
 		if (scale == 1) {
 			speed = 3;
 			SpriteRenderer thisRenderer = GetComponent <SpriteRenderer>() ;

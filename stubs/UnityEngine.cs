@@ -10,9 +10,8 @@ namespace UnityEngine {
 	public static class Time { public static float deltaTime; }
 
 	public static class Random {
-		static System.Random random = new ();
-		public static int Range (int min, int max) => random.Next (min, max);
-		public static float Range (float min, float max) => min + random.NextSingle () * (max - min);
+		public static int Range (int min, int max) => System.Random.Shared.Next (min, max);
+		public static float Range (float min, float max) => min + System.Random.Shared.NextSingle () * (max - min);
 	}
 
 	public class Object {
@@ -33,7 +32,7 @@ namespace UnityEngine {
 
 		public void SendMessage (string methodName) {
 			foreach (Component component in components)
-				component.GetType ().GetMethod (methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke (component, null);
+				component.GetType ().GetMethod (methodName, BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke (component, null);
 		}
 	}
 

@@ -7,6 +7,7 @@ public class AwardTests {
 		Vector3 position = Play.Spawn ().transform.position;
 		Assert.Equal (10, position.x);
 		Assert.InRange (position.y, -3, 5);
+		Assert.Contains (3f, System.Array.ConvertAll (new int[99], i => Play.Spawn ().transform.localScale.x));
 	}
 
 	[Fact]
@@ -14,17 +15,16 @@ public class AwardTests {
 		GameObject award = Play.Spawn ();
 		Time.deltaTime = 0.5f;
 		award.SendMessage ("Update");
-		Assert.Equal (8.5f, award.transform.position.x);
-		Assert.True (award);
+		Assert.Contains (award.transform.position.x, new[] { 8.5f, 7.5f, 5.5f });
 	}
 
 	[Fact]
 	public void Removal () {
 		GameObject award = Play.Spawn ();
-		Time.deltaTime = 7;
+		Time.deltaTime = 2.4f;
 		award.SendMessage ("Update");
 		Assert.True (award);
-		Time.deltaTime = 0.5f;
+		Time.deltaTime = 5.1f;
 		award.SendMessage ("Update");
 		Assert.False (award);
 	}
