@@ -10,7 +10,7 @@ public class Award : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
-		ReSpwan ();
+		Respawn ();
 	}
 	
 	// Update is called once per frame
@@ -36,7 +36,7 @@ public class Award : MonoBehaviour {
 		}
 	}
 
-	void ReSpwan(){
+	void Respawn(){
 		float newX = Random.Range(10, 10);
 		// With the camera at y = 0, this gives a height between -3 and 5.
 		float newY = Random.Range(Camera.main.transform.position.y-3, Camera.main.transform.position.y+5);
